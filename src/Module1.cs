@@ -1,0 +1,20 @@
+using System.Linq;
+using System.Text;
+using System.Reflection;
+
+class Module1
+{
+    /// <summary>
+    /// XORs every character with the key and casts back to char, so only the key's low 16 bits take
+    /// effect. Returns null when called from another assembly.
+    /// </summary>
+    public static string SERT(string text, int key)
+    {
+        if (Assembly.GetExecutingAssembly().FullName != Assembly.GetCallingAssembly().FullName) return null;
+
+        StringBuilder builder = new StringBuilder();
+        string source = text;
+        for (int index = 0; index < source.Length; index++) builder.Append((char)(source[index] ^ key));
+        return builder.ToString();
+    }
+}

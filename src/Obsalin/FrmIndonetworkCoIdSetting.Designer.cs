@@ -1,0 +1,10 @@
+namespace Obsalin
+{
+    using Obsalin;
+    using Sunny.UI;
+    
+    
+    public partial class FrmIndonetworkCoIdSetting : UIEditForm
+    {
+    }
+}
