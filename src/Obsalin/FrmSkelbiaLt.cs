@@ -1,8 +1,11 @@
 using Microsoft.Web.WebView2.Core;
+using Newtonsoft.Json;
 using SkelbiaLt;
 using Sunny.UI;
 using System;
+using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Timers;
 using System.Windows.Forms;
 
@@ -10,6 +13,101 @@ namespace Obsalin
 {
     public partial class FrmSkelbiaLt : FrmWithCallBack
     {
+        public AppSession Session;
+        AppResult Result;
+        readonly Account account;
+        readonly Random random = new Random();
+
+        string SessionFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, account.Code + "_" + account.Id + ".json");
+
+        public FrmSkelbiaLt(Account account, dynamic frmMenu)
+        {
+            this.account = account;
+            InitializeComponent();
+        }
+
+        public void Start()
+        {
+            Session = File.Exists(SessionFile)
+                ? JsonConvert.DeserializeObject<AppSession>(File.ReadAllText(SessionFile))
+                : new AppSession(account.Code, account.Id, new AppSettings());
+            Result = new AppResult { Datas = Session.Results };
+            SetFilter();
+            LoadTableConfigUpdate();
+        }
+
+        public void ResetCount()
+        {
+            Session.JmlInsert = Session.JmlUpdate = Session.JmlIgnored = 0;
+            SaveSession(false);
+        }
+
+        void SaveSession(bool isSaveToDb)
+        {
+            if (isSaveToDb) Session.SetData(Result.Datas, Session.Logs);
+            File.WriteAllText(SessionFile, JsonConvert.SerializeObject(Session, Formatting.Indented));
+        }
+
+        async void GetDetail()
+        {
+            var targets = Session.Targets;
+            Progres.Maximum = targets.Count;
+            Progres.Value = targets.FindIndex(t => t.Id == Session.LastIdListing) + 1;
+            foreach (var target in targets.Skip(Progres.Value))
+            {
+                if (!Session.IsProcessing) break;
+                await FL001(target.Id);
+                ProgresUpdate();
+                Waiting.Visible = true;
+                TimerWaiting.Interval = 1000 * random.Next(Session.Cfg.IntervalDetailMin, Session.Cfg.IntervalDetailMax + 1);
+                TimerWaiting.Start();
+                while (TimerWaiting.Enabled && Session.IsProcessing) await Task.Delay(100);
+            }
+            if (Session.IsProcessing) Session.LastProcess = Session.LastIdListing = "";
+            UpdateResultConfig();
+        }
+
+        async Task FL001(string idListing)
+        {
+            Session.LastIdListing = idListing;
+            var target = Session.Targets.FirstOrDefault(t => t.Id == idListing);
+            var page = target == null ? null : await Browser.ReadTextAsync(target.Url);
+            var user = string.IsNullOrEmpty(page) ? null : JsonConvert.DeserializeObject<IndonetworkUser>(page);
+            if (user?.data == null)
+            {
+                Session.JmlIgnored++;
+                return;
+            }
+            var lead = new Lead { Id = idListing, Name = user.data.name, Phone = user.data.phone, City = user.data.showroom_address?.city };
+            int index = Result.Datas.FindIndex(l => l.Id == idListing);
+            if (index < 0)
+            {
+                Result.Datas.Add(lead);
+                Session.JmlInsert++;
+            }
+            else
+            {
+                Result.Datas[index] = lead;
+                Session.JmlUpdate++;
+            }
+        }
+
+        void BtnProses_Click(object sender, EventArgs e)
+        {
+            if (Session.IsProcessing)
+            {
+                Session.IsProcessing = false;
+                return;
+            }
+            Session.LastProcess = Module1.SERT("淌症讜滂钧", 526214835);
+            LoadTableConfigUpdate();
+        }
+
+        void BtnContinue_Click(object sender, EventArgs e) => HandleAnotherTask();
+        void TimerWaiting_Tick(object sender, EventArgs e) => TimerTick();
+        void timerSaveSetting_Tick(object sender, EventArgs e) => SaveSession(false);
+        void timerSaveToDb_Tick(object sender, EventArgs e) => SaveSession(true);
+
         void LoadTableConfigUpdate()
         {
             BtnContinue.Visible = false;
@@ -47,7 +145,7 @@ namespace Obsalin
             {
                 var Filters =
                     Session.Cfg.FilterUrls
-                        .Split(Module1.SERT("鿩", 1295753109), StringSplitOptions.None);
+                        .Split(new[] { Module1.SERT("鿩", 1295753109) }, StringSplitOptions.None);
 
                 Browser.InitFilterUrl(Filters, CoreWebView2WebResourceContext.All);
             }

@@ -25,6 +25,10 @@ namespace Obsalin
         /// </summary>
         public string LastProcess { get; set; }
         /// <summary>
+        /// LastIdListing
+        /// </summary>
+        public string LastIdListing { get; set; }
+        /// <summary>
         /// SearchKeyword
         /// </summary>
         public string SearchKeyword { get; set; }
@@ -108,6 +112,7 @@ namespace Obsalin
             this.Code = code;
             this.Name = name;
             this.LastProcess = "";
+            this.LastIdListing = "";
             this.SearchKeyword = "";
             this.Category = "Nekilnojamas turtas";
             this.TargetLimit = 6;
@@ -140,5 +145,16 @@ namespace Obsalin
             this.Logs = logs;
             this.LastUpdate = DateTime.UtcNow;
         }
+    }
+
+    /// <summary>
+    /// App Result
+    /// </summary>
+    public class AppResult
+    {
+        /// <summary>
+        /// Datas
+        /// </summary>
+        public List<Lead> Datas { get; set; }
     }
 }
