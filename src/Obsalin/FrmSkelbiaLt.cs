@@ -52,8 +52,9 @@ namespace Obsalin
         {
             var targets = Session.Targets;
             Progres.Maximum = targets.Count;
-            Progres.Value = targets.FindIndex(t => t.Id == Session.LastIdListing) + 1;
-            foreach (var target in targets.Skip(Progres.Value))
+            int done = targets.FindIndex(t => t.Id == Session.LastIdListing) + 1;
+            Progres.Value = done;
+            foreach (var target in targets.Skip(done))
             {
                 if (!Session.IsProcessing) break;
                 await FL001(target.Id);
