@@ -84,6 +84,7 @@ public class PluginTests : IDisposable
         Assert.Equal(new[] { "a|Na|Pa|Ca", "b|Nb|Pb|Cb" }, saved.Results.Select(l => l.Id + "|" + l.Name + "|" + l.Phone + "|" + l.City));
         Assert.Equal(2, saved.JmlInsert);
         Assert.Equal("", saved.LastProcess);
+        Assert.Equal(DateTimeKind.Utc, saved.LastUpdate.Kind);
         Assert.Equal(BaseConfig<CT>.Current.Start, Find<Button>("BtnProses").Text);
         Assert.True(Find<Button>("BtnExportToExcel").Visible);
     }
