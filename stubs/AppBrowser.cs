@@ -33,9 +33,11 @@ namespace Obsalin
         public async Task<string> ReadTextAsync(string url)
         {
             if (filters.Any(f => f.IsMatch(url))) return null;
+            string page;
             using (var client = new WebClient())
-                Text = await client.DownloadStringTaskAsync(url);
-            return Text;
+                page = await client.DownloadStringTaskAsync(url);
+            Text = page;
+            return page;
         }
     }
 }
