@@ -1,1 +1,14 @@
-using System.Diagnostics; namespace Obsalin { public class IndonetworkShowroomAddress { [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string pincodeValue; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string addressLine1Value; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string addressLine2Value; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string localityValue; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string cityValue; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string stateValue; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string latitudeValue; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string longitudeValue; public string Pincode { get { return pincodeValue; } set { pincodeValue = value; } } public string addressLine1 { get { return addressLine1Value; } set { addressLine1Value = value; } } public string addressLine2 { get { return addressLine2Value; } set { addressLine2Value = value; } } public string locality { get { return localityValue; } set { localityValue = value; } } public string city { get { return cityValue; } set { cityValue = value; } } public string state { get { return stateValue; } set { stateValue = value; } } public string latitude { get { return latitudeValue; } set { latitudeValue = value; } } public string longitude { get { return longitudeValue; } set { longitudeValue = value; } } public IndonetworkShowroomAddress() { } } }
+namespace Obsalin
+{
+    public class IndonetworkShowroomAddress
+    {
+        public string Pincode { get; set; }
+        public string addressLine1 { get; set; }
+        public string addressLine2 { get; set; }
+        public string locality { get; set; }
+        public string city { get; set; }
+        public string state { get; set; }
+        public string latitude { get; set; }
+        public string longitude { get; set; }
+    }
+}

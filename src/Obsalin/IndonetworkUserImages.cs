@@ -1,1 +1,10 @@
-using System.Diagnostics; namespace Obsalin { public class IndonetworkUserImages { [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string externalIdValue; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int heightValue; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private long idValue; [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string urlValue; public string external_id { get { return externalIdValue; } set { externalIdValue = value; } } public int height { get { return heightValue; } set { heightValue = value; } } public long id { get { return idValue; } set { idValue = value; } } public string url { get { return urlValue; } set { urlValue = value; } } public IndonetworkUserImages() { } } }
+namespace Obsalin
+{
+    public class IndonetworkUserImages
+    {
+        public string external_id { get; set; }
+        public int height { get; set; }
+        public long id { get; set; }
+        public string url { get; set; }
+    }
+}
