@@ -33,7 +33,7 @@ namespace Obsalin
                 : new AppSession(account.Code, account.Id, new AppSettings());
             Result = new AppResult { Datas = Session.Results };
             SetFilter();
-            LoadTableConfigUpdate();
+            RunLastProcess();
         }
 
         public void ResetCount()
@@ -57,7 +57,7 @@ namespace Obsalin
             foreach (var target in targets.Skip(done))
             {
                 if (!Session.IsProcessing) break;
-                await FL001(target.Id);
+                await GetDetailListing(target.Id);
                 ProgresUpdate();
                 Waiting.Visible = true;
                 TimerWaiting.Interval = 1000 * random.Next(Session.Cfg.IntervalDetailMin, Session.Cfg.IntervalDetailMax + 1);
@@ -65,10 +65,10 @@ namespace Obsalin
                 while (TimerWaiting.Enabled && Session.IsProcessing) await Task.Delay(100);
             }
             if (Session.IsProcessing) Session.LastProcess = Session.LastIdListing = "";
-            UpdateResultConfig();
+            EndProcess();
         }
 
-        async Task FL001(string idListing)
+        async Task GetDetailListing(string idListing)
         {
             Session.LastIdListing = idListing;
             var target = Session.Targets.FirstOrDefault(t => t.Id == idListing);
@@ -101,15 +101,15 @@ namespace Obsalin
                 return;
             }
             Session.LastProcess = Module1.SERT("淌症讜滂钧", 526214835);
-            LoadTableConfigUpdate();
+            RunLastProcess();
         }
 
-        void BtnContinue_Click(object sender, EventArgs e) => HandleAnotherTask();
+        void BtnContinue_Click(object sender, EventArgs e) => ContinueLastListing();
         void TimerWaiting_Tick(object sender, EventArgs e) => TimerTick();
         void timerSaveSetting_Tick(object sender, EventArgs e) => SaveSession(false);
         void timerSaveToDb_Tick(object sender, EventArgs e) => SaveSession(true);
 
-        void LoadTableConfigUpdate()
+        void RunLastProcess()
         {
             BtnContinue.Visible = false;
             if (Session.LastProcess != Module1.SERT("淌症讜滂钧", 526214835)) return;
@@ -152,12 +152,12 @@ namespace Obsalin
             }
         }
 
-        async void HandleAnotherTask()
+        async void ContinueLastListing()
         {
-            await FL001(Session.LastIdListing);
+            await GetDetailListing(Session.LastIdListing);
         }
 
-        void UpdateResultConfig()
+        void EndProcess()
         {
             Session.IsStopScroll = true;
             Session.IsProcessing = false;
