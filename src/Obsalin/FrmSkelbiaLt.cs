@@ -144,11 +144,11 @@ namespace Obsalin
         {
             if (!string.IsNullOrEmpty(Session.Cfg.FilterUrls))
             {
-                var Filters =
+                var filters =
                     Session.Cfg.FilterUrls
                         .Split(new[] { Module1.SERT("鿩", 1295753109) }, StringSplitOptions.None);
 
-                Browser.InitFilterUrl(Filters, CoreWebView2WebResourceContext.All);
+                Browser.InitFilterUrl(filters, CoreWebView2WebResourceContext.All);
             }
         }
 
