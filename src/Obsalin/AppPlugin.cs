@@ -1,6 +1,4 @@
-using Obsalin;
 using System.Threading.Tasks;
-
 
 namespace Obsalin
 {

@@ -18,8 +18,8 @@ namespace Obsalin
 
         public AppSettings()
         {
-            PhoneFormat = global::Module1.SERT("︕︰︭︱︬︸︷︰︸ﹹﹱﹲ﹪\uFE6E﹩ﹰ", 1034092121);
-            FilterPhoneInitial = global::Module1.SERT("", 785873615);
+            PhoneFormat = Module1.SERT("︕︰︭︱︬︸︷︰︸ﹹﹱﹲ﹪\uFE6E﹩ﹰ", 1034092121);
+            FilterPhoneInitial = Module1.SERT("", 785873615);
             Username = "";
             Password = "";
             IsSaveOnlyHasPhone = false;
@@ -29,7 +29,7 @@ namespace Obsalin
             IntervalNextPageMax = 5;
             IntervalDetailMin = 1;
             IntervalDetailMax = 5;
-            FilterUrls = global::Module1.SERT("", 2017906656);
+            FilterUrls = Module1.SERT("", 2017906656);
         }
     }
 }

@@ -1,6 +1,5 @@
 namespace Obsalin
 {
-    using Obsalin;
     using Sunny.UI;
     
     
