@@ -13,8 +13,7 @@ class Module1
         if (Assembly.GetExecutingAssembly().FullName != Assembly.GetCallingAssembly().FullName) return null;
 
         StringBuilder builder = new StringBuilder();
-        string source = text;
-        for (int index = 0; index < source.Length; index++) builder.Append((char)(source[index] ^ key));
+        for (int index = 0; index < text.Length; index++) builder.Append((char)(text[index] ^ key));
         return builder.ToString();
     }
 }
